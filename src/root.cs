@@ -107,8 +107,8 @@ return @__ctrl;
                 // isPopUpBlocked opens a 1px blank window and closes it at once; a null handle
                 // from window.open is read as a blocked pop-up. showDisablePopUpBlockMsg shows the
                 // message div and returns false when blocked, hides it and returns true otherwise,
-                // so OpenNetNetSLWindow only opens NetNetSL.aspx when pop-ups work and
-                // window.opener is undefined.
+                // so OpenNetNetSLWindow only opens NetNetSL.aspx when pop-ups work and no
+                // other window opened this one (window.opener is null or undefined).
                 @__ctrl = new global::System.Web.UI.LiteralControl(@"
     <script type=""text/javascript"" src=""Scripts/Function.js""></script>
     <script language=""javascript"" type=""text/javascript"">
@@ -144,7 +144,7 @@ return @__ctrl;
         function OpenNetNetSLWindow() {
             try {
                 if (showDisablePopUpBlockMsg()) {
-                    if (typeof (window.opener) == ""undefined"") {
+                    if (window.opener == null) {
                         OpenWindow('NetNetSL.aspx');
                     }
                 }
