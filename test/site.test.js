@@ -17,7 +17,7 @@ before(async () => {
     });
     base = `http://127.0.0.1:${port}/`;
     server = spawn(path.join(__dirname, '..', 'serve'), {
-        env: { ...process.env, PORT: String(port) }, stdio: ['ignore', 'ignore', 'inherit'], detached: true });
+        env: { ...process.env, PORT: String(port) }, stdio: ['ignore', 'inherit', 'inherit'], detached: true });
     for (let tries = 0; ; tries++) {
         try {
             if ((await fetch(base + 'DefaultSL.aspx')).ok) return;
